@@ -1,6 +1,5 @@
 using System;
 using Antlr.Runtime;
-using Nexus.Client.ModManagement.Scripting.CPL;
 using Nexus.Client.ModManagement.Scripting.XmlScript.CPL;
 using Nexus.Client.Util.Antlr;
 

@@ -8,7 +8,6 @@ namespace Nexus.Client.ModManagement.Scripting.CPL
 	/// <summary>
 	/// Turns a condition text into the tokens that <see cref="FONVCplParser"/> reads.
 	/// </summary>
-	[CLSCompliant(false)]
 	public class CplLexer : Lexer
 	{
 		private static readonly Dictionary<string, int> m_dicKeywords = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
@@ -40,11 +39,18 @@ namespace Nexus.Client.ModManagement.Scripting.CPL
 		public override void mTokens()
 		{
 			int intChar = input.LA(1);
-			if ((intChar == ' ') || (intChar == '\t') || (intChar == '\r') || (intChar == '\n'))
+			if ((intChar == ' ') || (intChar == '\t'))
 			{
-				state.type = ((intChar == '\r') || (intChar == '\n')) ? FONVCplParser.NEWLINE : FONVCplParser.WHITESPACE;
-				while ((state.type == FONVCplParser.NEWLINE) ? ((input.LA(1) == '\r') || (input.LA(1) == '\n')) : ((input.LA(1) == ' ') || (input.LA(1) == '\t')))
+				while ((input.LA(1) == ' ') || (input.LA(1) == '\t'))
 					input.Consume();
+				state.type = FONVCplParser.WHITESPACE;
+				state.channel = TokenChannels.Hidden;
+			}
+			else if ((intChar == '\r') || (intChar == '\n'))
+			{
+				while ((input.LA(1) == '\r') || (input.LA(1) == '\n'))
+					input.Consume();
+				state.type = FONVCplParser.NEWLINE;
 				state.channel = TokenChannels.Hidden;
 			}
 			else if ((intChar == '=') || (intChar == '(') || (intChar == ')'))

@@ -11,7 +11,7 @@ namespace Nexus.Client.Util.Antlr
 		/// <summary>
 		/// Gets or sets the tracker that receives the syntax errors.
 		/// </summary>
-		/// <value>The tracker that receives the syntax errors; with none, they go to standard error.</value>
+		/// <value>The tracker that receives the syntax errors; with none, the runtime's own report is used.</value>
 		public ErrorTracker ErrorTracker { get; set; }
 
 		/// <summary>
