@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Xml.XPath;
-using System.Xml.Xsl;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Nexus.Client.Util.Antlr;
@@ -18,8 +14,6 @@ namespace	Nexus.Client.ModManagement.Scripting.XmlScript.CPL
     
 
 	using Nexus.Client.ModManagement.Scripting.CPL;
-	using System;
-	using System.Collections.Generic;
 
     [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
     [CLSCompliant(false)]
