@@ -94,7 +94,7 @@ public class FONVCplParser : AntlrParserBase
 	public override void SetState(RecognizerSharedState state)
 	{
 		base.SetState(state);
-		((BaseRecognizer) gCPLImportParser).SetState(state);
+		gCPLImportParser.SetState(state);
 	}
 
 	public FONVCplParser( ITokenStream input )
@@ -105,7 +105,7 @@ public class FONVCplParser : AntlrParserBase
 		: base(input, state)
 	{
 		gCPLImportParser = new FONVCplParser_CPLImportParser(input, state, this);
-		TreeAdaptor = adaptor ?? (adaptor = new CommonTreeAdaptor());
+		TreeAdaptor = new CommonTreeAdaptor();
 	}
 
 	/// <summary>Gets/sets the tree adaptor.</summary>
@@ -125,7 +125,7 @@ public class FONVCplParser : AntlrParserBase
 		public FONVCplParser(ITokenStream input, string  dummy) : base(input, new RecognizerSharedState())
 		{
 			gCPLImportParser = new FONVCplParser_CPLImportParser(input, state,this );
-			TreeAdaptor = adaptor ?? (adaptor = new CommonTreeAdaptor());
+			TreeAdaptor = new CommonTreeAdaptor();
 		}
 
 		#endregion

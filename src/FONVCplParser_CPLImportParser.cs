@@ -90,8 +90,7 @@ namespace	Nexus.Client.ModManagement.Scripting.XmlScript.CPL
         		this.gFONVCplParser = gFONVCplParser;
 
 												
-				ITreeAdaptor treeAdaptor_local = null;
-TreeAdaptor = treeAdaptor_local ?? new CommonTreeAdaptor();
+				TreeAdaptor = new CommonTreeAdaptor();
 }
 		
 		public ITreeAdaptor TreeAdaptor
